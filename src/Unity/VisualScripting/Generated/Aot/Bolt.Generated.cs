@@ -5,7 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// In order for these stubs to have any effect, they need to be referenced somewhere AND <see cref="UnityEngine.Scripting.PreserveAttribute"/>.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         // TMPro.TMP_Asset
 

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine, not Unity: only what the project's scripts use (see README).
+
+namespace UnityEngine.UI
+{
+    public class Image : MaskableGraphic
+    {
+        public Sprite sprite { get; set; }
+    }
+}
