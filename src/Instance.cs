@@ -1,0 +1,6 @@
+/// <summary>
+/// The base that the object classes name in their _inherits lists.
+/// </summary>
+public class Instance
+{
+}
