@@ -6,7 +6,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 [ExecuteInEditMode]
-public class ImageButton : MonoBehaviour
+public class ImageButton : MonoBehaviour, IPointerDownHandler
 {
     public readonly static List<Type> _inherits = new List<Type>
     {
@@ -200,7 +200,13 @@ public class ImageButton : MonoBehaviour
         rt = GetComponent<RectTransform>();
         SetImageRect();
         PerformStartup();
-        gameObject.SetActive(_visible);
+    }
+
+    // A pointer going down on the button fires both signals with its x and y.
+    public void OnPointerDown(PointerEventData eventData)
+    {
+        StartCoroutine(Misc.ExecuteCoroutine(InputBegan._fire(eventData.position.x, eventData.position.y)));
+        StartCoroutine(Misc.ExecuteCoroutine(MouseButton1Down._fire(eventData.position.x, eventData.position.y)));
     }
 
     // Update is called once per frame
