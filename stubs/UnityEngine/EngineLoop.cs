@@ -23,11 +23,7 @@ namespace UnityEngine
 
             foreach (MonoBehaviour behaviour in behaviours.ToArray())
             {
-                if (Runs(behaviour) && !behaviour.started)
-                {
-                    behaviour.started = true;
-                    Call(behaviour, "Start");
-                }
+                CallOnce(behaviour, ref behaviour.started, "Start");
             }
 
             Call("Update");
@@ -68,10 +64,15 @@ namespace UnityEngine
 
         private static void Awake(MonoBehaviour behaviour)
         {
-            if (Runs(behaviour) && !behaviour.awoken)
+            CallOnce(behaviour, ref behaviour.awoken, "Awake");
+        }
+
+        private static void CallOnce(MonoBehaviour behaviour, ref bool done, string message)
+        {
+            if (Runs(behaviour) && !done)
             {
-                behaviour.awoken = true;
-                Call(behaviour, "Awake");
+                done = true;
+                Call(behaviour, message);
             }
         }
 

@@ -8,7 +8,6 @@ namespace UnityEngine
     {
         // The transform is always the first component.
         private readonly List<Component> components = new List<Component>();
-        private bool active = true;
         private string _tag = "Untagged";
 
         public GameObject(string name)
@@ -18,8 +17,8 @@ namespace UnityEngine
         }
 
         public Transform transform => (Transform)components[0];
-        public bool activeSelf => active;
-        public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+        public bool activeSelf { get; private set; } = true;
+        public bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         public string tag
         {
@@ -37,7 +36,7 @@ namespace UnityEngine
 
         public void SetActive(bool value)
         {
-            active = value;
+            activeSelf = value;
         }
 
         public T AddComponent<T>() where T : Component, new()
