@@ -86,6 +86,8 @@ public class ImageButton : MonoBehaviour, IPointerDownHandler
         set
         {
             _anchorPoint = value;
+            // Kept in the pivot and the serialized fields, which PerformStartup reads back.
+            GetComponent<RectTransform>().pivot = new UnityEngine.Vector2((float)value.X, 1f - (float)value.Y);
             CalculateTransform();
         }
     }
@@ -95,6 +97,7 @@ public class ImageButton : MonoBehaviour, IPointerDownHandler
         set
         {
             _position = value;
+            __position = new Vector4((float)value.Scale.X, (float)value.Offset.X, (float)value.Scale.Y, (float)value.Offset.Y);
             CalculateTransform();
         }
     }
@@ -104,6 +107,7 @@ public class ImageButton : MonoBehaviour, IPointerDownHandler
         set
         {
             _size = value;
+            __size = new Vector4((float)value.Scale.X, (float)value.Offset.X, (float)value.Scale.Y, (float)value.Offset.Y);
             CalculateTransform();
         }
     }

@@ -40,19 +40,29 @@ public class ImageButtonTests : EngineTest
     {
         button.Position = new UDim2(0.5, 10, 0.25, 20);
         button.Size = new UDim2(0.5, 100, 0.25, 50);
-        button.AnchorPoint = new Vector2(0.5, 0.5);
+        button.AnchorPoint = new Vector2(1, 0);
     }
 
-    [Fact]
-    public void LaysOutFromTheTopLeftAroundTheAnchorPoint()
+    // A layout that a script sets before the button's Start is kept through it.
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void LaysOutFromTheTopLeftAroundTheAnchorPoint(bool beforeStart)
     {
+        if (beforeStart)
+        {
+            LayOut();
+        }
         EngineLoop.PlayFrame();
-        LayOut();
+        if (!beforeStart)
+        {
+            LayOut();
+        }
 
-        AssertVector(0.25f, 0.625f, rt.anchorMin);
-        AssertVector(0.75f, 0.875f, rt.anchorMax);
-        AssertVector(-40, -45, rt.offsetMin);
-        AssertVector(60, 5, rt.offsetMax);
+        AssertVector(0, 0.5f, rt.anchorMin);
+        AssertVector(0.5f, 0.75f, rt.anchorMax);
+        AssertVector(-90, -70, rt.offsetMin);
+        AssertVector(10, -20, rt.offsetMax);
         AssertVector(500, 150, rt.rect.size);
     }
 
@@ -83,7 +93,7 @@ public class ImageButtonTests : EngineTest
 
         Screen.width = 1280;
         EngineLoop.PlayFrame();
-        AssertVector(0.25f, 0.625f, rt.anchorMin);
+        AssertVector(0, 0.5f, rt.anchorMin);
     }
 
     [Fact]
