@@ -45,6 +45,8 @@ public class BillboardGui : MonoBehaviour
             }
 
             cv.enabled = value;
+            // Kept in the serialized flag, which Start applies.
+            _enabled = value;
             // Hiding also deactivates the object, which stops LateUpdate from turning it.
             gameObject.SetActive(value);
         }

@@ -58,6 +58,14 @@ public class BillboardGuiTests : EngineTest
     }
 
     [Fact]
+    public void EnabledSetBeforeStartIsKept()
+    {
+        gui.Enabled = true;
+        EngineLoop.PlayFrame();
+        Assert.True(gui.Enabled);
+    }
+
+    [Fact]
     public void ParentIsSetAndReadThroughComponentsAndGameObjects()
     {
         Assert.Null(gui.Parent);
