@@ -86,7 +86,7 @@ public class ImageButton : MonoBehaviour, IPointerDownHandler
         set
         {
             _anchorPoint = value;
-            // Kept in the pivot and the serialized fields, which PerformStartup reads back.
+            // Kept in the pivot, which PerformStartup reads back, as Position and Size are kept in their serialized fields.
             GetComponent<RectTransform>().pivot = new UnityEngine.Vector2((float)value.X, 1f - (float)value.Y);
             CalculateTransform();
         }
