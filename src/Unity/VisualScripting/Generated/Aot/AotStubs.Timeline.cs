@@ -28,14 +28,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// generic type StaticFunctionInvoker<Object, Object, bool> appears in compiled code.
 			// Ahead-of-time platforms cannot create at run time a generic instantiation that was
 			// not compiled beforehand.
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
 			// The call with typed arguments references the strongly typed Invoke overload, so its
 			// instantiation for these argument types gets compiled as well.
-			invoker0.Invoke(null, first, second); 
+			invoker.Invoke(null, first, second); 
 			// The call with only a target references the other Invoke overload. Keeping both calls
 			// keeps both overloads; dropping either line leaves that path uncompiled for this
 			// type.
-			invoker0.Invoke(null); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// above.
 			bool result = first != second;
 			
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker1.Invoke(null, first, second); 
-			invoker1.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, first, second); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -72,11 +72,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The invoker takes two type arguments, one operand and the bool result. It matches a
 			// one-operand conversion, so the three-argument invoker used for the comparisons does
 			// not cover it.
-			var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker2.Invoke(null, o); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
 			// As with the comparisons, this call keeps the second Invoke overload for the
 			// one-argument shape.
-			invoker2.Invoke(null); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -86,9 +86,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker3.Invoke(null, x, y); 
-			invoker3.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker4.Invoke(null, x, y); 
-			invoker4.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker5.Invoke(null, o); 
-			invoker5.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker6.Invoke(null, x, y); 
-			invoker6.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker7.Invoke(null, x, y); 
-			invoker7.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker8.Invoke(null, o); 
-			invoker8.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker9.Invoke(null, x, y); 
-			invoker9.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool result = x != y;
 			// Same shape as the earlier inequality stubs; only the spacing before the invoker
 			// differs.
-			var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker10.Invoke(null, x, y); 
-			invoker10.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
-			var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker11.Invoke(null, o); 
-			invoker11.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker12.Invoke(null, x, y); 
-			invoker12.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -216,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker13.Invoke(null, x, y); 
-			invoker13.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker14.Invoke(null, o); 
-			invoker14.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker15.Invoke(null, x, y); 
-			invoker15.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker16.Invoke(null, x, y); 
-			invoker16.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -264,9 +264,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker17.Invoke(null, o); 
-			invoker17.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -276,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker18.Invoke(null, x, y); 
-			invoker18.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker19.Invoke(null, x, y); 
-			invoker19.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -299,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker20.Invoke(null, o); 
-			invoker20.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker21.Invoke(null, x, y); 
-			invoker21.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker22.Invoke(null, x, y); 
-			invoker22.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker23.Invoke(null, o); 
-			invoker23.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker24.Invoke(null, x, y); 
-			invoker24.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -362,9 +362,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker25.Invoke(null, x, y); 
-			invoker25.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker26.Invoke(null, o); 
-			invoker26.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker27.Invoke(null, x, y); 
-			invoker27.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker28.Invoke(null, x, y); 
-			invoker28.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker29.Invoke(null, o); 
-			invoker29.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker30.Invoke(null, x, y); 
-			invoker30.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -432,9 +432,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker31.Invoke(null, x, y); 
-			invoker31.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker32.Invoke(null, o); 
-			invoker32.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker33.Invoke(null, x, y); 
-			invoker33.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker34.Invoke(null, x, y); 
-			invoker34.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker35.Invoke(null, o); 
-			invoker35.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker36.Invoke(null, x, y); 
-			invoker36.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -502,9 +502,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker37.Invoke(null, x, y); 
-			invoker37.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker38.Invoke(null, o); 
-			invoker38.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker39.Invoke(null, x, y); 
-			invoker39.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker40.Invoke(null, x, y); 
-			invoker40.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker41.Invoke(null, o); 
-			invoker41.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker42.Invoke(null, x, y); 
-			invoker42.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker43.Invoke(null, x, y); 
-			invoker43.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -587,9 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker44.Invoke(null, o); 
-			invoker44.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker45.Invoke(null, x, y); 
-			invoker45.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker46.Invoke(null, x, y); 
-			invoker46.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker47.Invoke(null, o); 
-			invoker47.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker48.Invoke(null, x, y); 
-			invoker48.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -650,9 +650,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker49.Invoke(null, x, y); 
-			invoker49.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -665,9 +665,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker50.Invoke(null, o); 
-			invoker50.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker51.Invoke(null, x, y); 
-			invoker51.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker52.Invoke(null, x, y); 
-			invoker52.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker53.Invoke(null, o); 
-			invoker53.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -712,9 +712,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x == y;
 			
-			var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker54.Invoke(null, x, y); 
-			invoker54.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -724,9 +724,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = default;
 			bool result = x != y;
 			
-			var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
-			invoker55.Invoke(null, x, y); 
-			invoker55.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, x, y); 
+			invoker.Invoke(null); 
 		}
 		
 		/// <summary>
@@ -739,9 +739,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default;
 			bool result = (bool)o;
 			
-			var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
-			invoker56.Invoke(null, o); 
-			invoker56.Invoke(null); 
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); 
+			invoker.Invoke(null, o); 
+			invoker.Invoke(null); 
 		}
 	}
 #pragma warning restore 618
