@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The result is assigned because a bare comparison is not a valid C# statement and
             // would not compile. UnityEngine.Object's == also treats a destroyed object as equal
             // to null, which a plain reference comparison would not.
-            var e1 = x == y;
+            var result = x == y;
             // Constructing the invoker with these exact type arguments puts this generic
             // instantiation into code the ahead-of-time compiler can see. A default MethodInfo is
             // enough because only the constructed type has to appear. The type arguments mirror
@@ -29,7 +29,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // This typed call references Invoke on this instantiation, so that method is compiled
             // as well. The target is null because operators are static and have no instance.
-            var f1 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             // This target-only call references whichever Invoke overload takes no operands, so
             // that path is compiled for the same instantiation.
@@ -47,10 +47,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             
             // Assigned for the same reason as the equality result: a bare != is not a statement.
-            var n1 = x != y;
+            var result = x != y;
             // The type arguments are the same as for ==, since != has the same signature.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f2 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -65,12 +65,12 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // The explicit cast invokes UnityEngine.Object's implicit bool conversion. It yields
             // false for null and for a destroyed object, so keeping it keeps that truth test.
-            var bool1 = (bool)x;
+            var result = (bool)x;
             // Two type arguments here, the operand and then the bool result, matching the
             // one-parameter conversion rather than the two-operand comparisons.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // The target is again null because the conversion operator is static.
-            var f3 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             // As with the comparisons, the target-only overload is referenced too, so both Invoke
             // paths exist for this instantiation.
@@ -87,9 +87,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e2 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f4 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n2 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f5 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool2 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f6 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e3 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f7 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n3 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f8 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -158,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool3 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f9 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e4 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f10 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n4 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f11 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool4 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f12 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e5 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f13 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n5 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f14 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool5 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f15 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e6 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f16 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n6 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f17 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -287,9 +287,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool6 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f18 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -304,9 +304,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e7 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f19 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -317,9 +317,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n7 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f20 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool7 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f21 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -344,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e8 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f22 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n8 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f23 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool8 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f24 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e9 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f25 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n9 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f26 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool9 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f27 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e10 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f28 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n10 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f29 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool10 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f30 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -468,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e11 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f31 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -481,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n11 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f32 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool11 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f33 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -508,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e12 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f34 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n12 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f35 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool12 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f36 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e13 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f37 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -561,9 +561,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n13 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f38 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool13 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f39 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -592,9 +592,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e14 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f40 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -605,9 +605,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n14 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f41 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -619,9 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool14 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f42 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -632,9 +632,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e15 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f43 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n15 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f44 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool15 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f45 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -676,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e16 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f46 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n16 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f47 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -703,9 +703,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool16 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f48 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -720,9 +720,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e17 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f49 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -733,9 +733,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n17 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f50 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -747,9 +747,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool17 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f51 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -764,9 +764,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e18 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f52 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -777,9 +777,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n18 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f53 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -791,9 +791,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = null;
             
-            var bool18 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f54 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
@@ -808,9 +808,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var e19 = x == y;
+            var result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f55 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -821,9 +821,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             
-            var n19 = x != y;
+            var result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f56 = invoker.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             
             invoker.Invoke(null);
         }
@@ -837,9 +837,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // referenced, and its comparisons rely on no stub of their own here.
             UnityEngine.Object x = null;
             
-            var bool19 = (bool)x;
+            var result = (bool)x;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            var f57 = invoker.Invoke(null, x);
+            invoker.Invoke(null, x);
             
             invoker.Invoke(null);
         }
