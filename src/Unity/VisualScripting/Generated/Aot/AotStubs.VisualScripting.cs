@@ -23,19 +23,19 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object overloads ==, so this keeps the engine operator itself. That
             // operator treats a destroyed object as equal to null, unlike plain reference
             // comparison.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
             // Constructing the invoker with these exact type arguments makes the ahead-of-time
             // compiler emit code for this generic instantiation. Without it, a visual script
             // calling the operator through reflection would find no compiled code for it.
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are referenced so that each one gets compiled for these type
             // arguments. The argument-list form and the parameterless form are separate entry
             // points.
-            c0.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // The parameterless overload is kept alongside the argument form. Remove it only if no
             // graph can reach the invoker that way.
-            c0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -51,13 +51,13 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The inequality operator is the negation of the engine's overloaded ==. It is kept
             // separately because reflection looks up op_Inequality by name.
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
             // This uses the same two-Object-to-bool instantiation as equality. Keeping it per
             // method keeps each stub self-contained, so deleting one stub does not strip another.
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -72,12 +72,12 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is the implicit bool conversion on UnityEngine.Object. It is false for null and
             // for a destroyed object, which is why visual scripts use it as an existence test.
-            bool r0 = arg0;
+            bool result = arg0;
 
             // The single-argument invoker matches the conversion's shape: one Object in, bool out.
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -91,13 +91,13 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Although the method name refers to PhysicsRaycaster, the operator bound here is the
             // one declared on UnityEngine.Object.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
             // This is the same generic instantiation as in the other equality stubs. It is
             // repeated so every name a graph may resolve keeps its own preserved entry.
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -111,11 +111,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This inequality binds to the base UnityEngine.Object operator, the same as in the
             // other stubs.
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -127,11 +127,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
 
             // Truth-testing a UIBehaviour in a graph resolves to this base conversion.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -145,11 +145,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // UIBehaviour equality resolves to the UnityEngine.Object operator with its
             // destroyed-object-equals-null rule.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -161,11 +161,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -178,11 +178,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // A truth test on this listener resolves to the UnityEngine.Object conversion. A
             // destroyed listener reads as false.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -195,11 +195,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // Equality for this type is the base engine operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -211,11 +211,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -227,11 +227,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
 
             // Truth tests on LudiqBehaviour resolve to the base conversion.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -244,11 +244,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // LudiqBehaviour equality uses the base engine operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -260,11 +260,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -277,11 +277,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Scriptable objects derive from UnityEngine.Object, so the same conversion applies to
             // them.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -294,11 +294,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // Equality for this scriptable object is the engine operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -310,11 +310,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -327,11 +327,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // A truth test on this macro asset uses the base conversion. A destroyed asset reads
             // as false.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -344,11 +344,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // Equality for this macro asset is the base operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -360,11 +360,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -376,11 +376,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
 
             // TimelinePreferences truth tests resolve to the UnityEngine.Object conversion.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -393,11 +393,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // TimelinePreferences equality uses the base engine operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -409,11 +409,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -425,11 +425,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
 
             // TimelineProjectSettings truth tests use the base conversion.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -442,11 +442,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // TimelineProjectSettings equality uses the base operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -458,11 +458,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -474,11 +474,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
 
             // Graph asset truth tests resolve to the base conversion.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -491,11 +491,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // Graph asset equality uses the engine operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -507,11 +507,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -523,11 +523,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
 
             // StateMachine truth tests resolve to the base conversion.
-            bool r0 = arg0;
+            bool result = arg0;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -540,11 +540,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // StateMachine equality uses the base engine operator.
-            var r0 = arg0 == arg1;
+            var result = arg0 == arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -557,11 +557,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
 
             // StateMachine inequality is the negation of the engine's ==.
-            var r0 = arg0 != arg1;
+            var result = arg0 != arg1;
 
-            var c0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            c0.Invoke(null, arg0, arg1);
-            c0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
