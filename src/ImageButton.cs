@@ -73,9 +73,8 @@ public class ImageButton : MonoBehaviour, IPointerDownHandler
             // The offset counts from the texture's top, but Rect y counts from the bottom. Height
             // 256, offset y 16 and size 64 give rect y 176.
             Rect imageRect = new Rect(_imageRectOffset.x, _sprite.texture.height - _imageRectOffset.y - imageSize.y, imageSize.x, imageSize.y);
-            Vector2 pivotPoint = new Vector2(0.5, 0.5);
             // A new Sprite is built on every call, with a centred pivot.
-            image.sprite = Sprite.Create(_sprite.texture, imageRect, (UnityEngine.Vector2)pivotPoint);
+            image.sprite = Sprite.Create(_sprite.texture, imageRect, new UnityEngine.Vector2(0.5f, 0.5f));
         }
     }
 

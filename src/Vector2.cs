@@ -11,6 +11,4 @@ public struct Vector2
         X = x;
         Y = y;
     }
-
-    public static explicit operator UnityEngine.Vector2(Vector2 value) => new UnityEngine.Vector2((float)value.X, (float)value.Y);
 }
