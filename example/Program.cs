@@ -1,5 +1,5 @@
 // Does the engine's part for the scripts: creates the objects that a scene would hold, plays
-// frames and prints what each job produced. DataManager reads gd.json from the working directory.
+// frames and prints what each script produced. DataManager reads gd.json from the working directory.
 using System;
 using System.Collections;
 using UnityEngine;
