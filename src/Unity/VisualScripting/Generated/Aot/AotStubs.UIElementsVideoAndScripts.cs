@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_UIDocument_op_Inequality_UnityEngine_UIElements_UIDocument_UnityEngine_UIElements_UIDocument = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_UIDocument_op_Inequality_UnityEngine_UIElements_UIDocument_UnityEngine_UIElements_UIDocument.Invoke(null, arg0, arg1);
@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_StyleSheet_op_Equality_UnityEngine_UIElements_StyleSheet_UnityEngine_UIElements_StyleSheet_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_StyleSheet_op_Equality_UnityEngine_UIElements_StyleSheet_UnityEngine_UIElements_StyleSheet_bool.Invoke(null, arg0, arg1);
@@ -41,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_StyleSheet_op_Inequality_UnityEngine_UIElements_StyleSheet_UnityEngine_UIElements_StyleSheet_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_StyleSheet_op_Inequality_UnityEngine_UIElements_StyleSheet_UnityEngine_UIElements_StyleSheet_bool.Invoke(null, arg0, arg1);
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_ThemeStyleSheet_op_Equality_UnityEngine_UIElements_ThemeStyleSheet_UnityEngine_UIElements_ThemeStyleSheet_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_ThemeStyleSheet_op_Equality_UnityEngine_UIElements_ThemeStyleSheet_UnityEngine_UIElements_ThemeStyleSheet_bool.Invoke(null, arg0, arg1);
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_ThemeStyleSheet_op_Inequality_UnityEngine_UIElements_ThemeStyleSheet_UnityEngine_UIElements_ThemeStyleSheet_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_ThemeStyleSheet_op_Inequality_UnityEngine_UIElements_ThemeStyleSheet_UnityEngine_UIElements_ThemeStyleSheet_bool.Invoke(null, arg0, arg1);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_PanelTextSettings_op_Equality_UnityEngine_UIElements_PanelTextSettings_UnityEngine_UIElements_PanelTextSettings_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_PanelTextSettings_op_Equality_UnityEngine_UIElements_PanelTextSettings_UnityEngine_UIElements_PanelTextSettings_bool.Invoke(null, arg0, arg1);
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_PanelTextSettings_op_Inequality_UnityEngine_UIElements_PanelTextSettings_UnityEngine_UIElements_PanelTextSettings_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_PanelTextSettings_op_Inequality_UnityEngine_UIElements_PanelTextSettings_UnityEngine_UIElements_PanelTextSettings_bool.Invoke(null, arg0, arg1);
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_VisualTreeAsset_op_Equality_UnityEngine_UIElements_VisualTreeAsset_UnityEngine_UIElements_VisualTreeAsset_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_VisualTreeAsset_op_Equality_UnityEngine_UIElements_VisualTreeAsset_UnityEngine_UIElements_VisualTreeAsset_bool.Invoke(null, arg0, arg1);
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_UIElements_VisualTreeAsset_op_Inequality_UnityEngine_UIElements_VisualTreeAsset_UnityEngine_UIElements_VisualTreeAsset_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_UIElements_VisualTreeAsset_op_Inequality_UnityEngine_UIElements_VisualTreeAsset_UnityEngine_UIElements_VisualTreeAsset_bool.Invoke(null, arg0, arg1);
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_WheelCollider_op_Equality_UnityEngine_WheelCollider_UnityEngine_WheelCollider_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_WheelCollider_op_Equality_UnityEngine_WheelCollider_UnityEngine_WheelCollider_bool.Invoke(null, arg0, arg1);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_WheelCollider_op_Inequality_UnityEngine_WheelCollider_UnityEngine_WheelCollider_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_WheelCollider_op_Inequality_UnityEngine_WheelCollider_UnityEngine_WheelCollider_bool.Invoke(null, arg0, arg1);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_Video_VideoClip_op_Equality_UnityEngine_Video_VideoClip_UnityEngine_Video_VideoClip_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_Video_VideoClip_op_Equality_UnityEngine_Video_VideoClip_UnityEngine_Video_VideoClip_bool.Invoke(null, arg0, arg1);
@@ -201,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_Video_VideoClip_op_Inequality_UnityEngine_Video_VideoClip_UnityEngine_Video_VideoClip_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_Video_VideoClip_op_Inequality_UnityEngine_Video_VideoClip_UnityEngine_Video_VideoClip_bool.Invoke(null, arg0, arg1);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_Video_VideoPlayer_op_Equality_UnityEngine_Video_VideoPlayer_UnityEngine_Video_VideoPlayer_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_Video_VideoPlayer_op_Equality_UnityEngine_Video_VideoPlayer_UnityEngine_Video_VideoPlayer_bool.Invoke(null, arg0, arg1);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_Video_VideoPlayer_op_Inequality_UnityEngine_Video_VideoPlayer_UnityEngine_Video_VideoPlayer_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_Video_VideoPlayer_op_Inequality_UnityEngine_Video_VideoPlayer_UnityEngine_Video_VideoPlayer_bool.Invoke(null, arg0, arg1);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_WindZone_op_Equality_UnityEngine_WindZone_UnityEngine_WindZone_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_WindZone_op_Equality_UnityEngine_WindZone_UnityEngine_WindZone_bool.Invoke(null, arg0, arg1);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_UnityEngine_WindZone_op_Inequality_UnityEngine_WindZone_UnityEngine_WindZone_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_UnityEngine_WindZone_op_Inequality_UnityEngine_WindZone_UnityEngine_WindZone_bool.Invoke(null, arg0, arg1);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_CameraSpectator_op_Equality_CameraSpectator_CameraSpectator_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_CameraSpectator_op_Equality_CameraSpectator_CameraSpectator_bool.Invoke(null, arg0, arg1);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_CameraSpectator_op_Inequality_CameraSpectator_CameraSpectator_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_CameraSpectator_op_Inequality_CameraSpectator_CameraSpectator_bool.Invoke(null, arg0, arg1);
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_DebugConsole_op_Equality_DebugConsole_DebugConsole_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_DebugConsole_op_Equality_DebugConsole_DebugConsole_bool.Invoke(null, arg0, arg1);
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_DebugConsole_op_Inequality_DebugConsole_DebugConsole_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_DebugConsole_op_Inequality_DebugConsole_DebugConsole_bool.Invoke(null, arg0, arg1);
@@ -350,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_DebugText_op_Equality_DebugText_DebugText_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_DebugText_op_Equality_DebugText_DebugText_bool.Invoke(null, arg0, arg1);
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_DebugText_op_Inequality_DebugText_DebugText_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_DebugText_op_Inequality_DebugText_DebugText_bool.Invoke(null, arg0, arg1);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_CameraScript_op_Equality_CameraScript_CameraScript_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_CameraScript_op_Equality_CameraScript_CameraScript_bool.Invoke(null, arg0, arg1);
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_CameraScript_op_Inequality_CameraScript_CameraScript_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_CameraScript_op_Inequality_CameraScript_CameraScript_bool.Invoke(null, arg0, arg1);
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_DataManager_op_Equality_DataManager_DataManager_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_DataManager_op_Equality_DataManager_DataManager_bool.Invoke(null, arg0, arg1);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_DataManager_op_Inequality_DataManager_DataManager_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_DataManager_op_Inequality_DataManager_DataManager_bool.Invoke(null, arg0, arg1);
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_errorlog_op_Equality_errorlog_errorlog_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_errorlog_op_Equality_errorlog_errorlog_bool.Invoke(null, arg0, arg1);
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_errorlog_op_Inequality_errorlog_errorlog_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_errorlog_op_Inequality_errorlog_errorlog_bool.Invoke(null, arg0, arg1);
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_Attachment_op_Equality_Attachment_Attachment_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_Attachment_op_Equality_Attachment_Attachment_bool.Invoke(null, arg0, arg1);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_Attachment_op_Inequality_Attachment_Attachment_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_Attachment_op_Inequality_Attachment_Attachment_bool.Invoke(null, arg0, arg1);
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_Beam_op_Equality_Beam_Beam_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_Beam_op_Equality_Beam_Beam_bool.Invoke(null, arg0, arg1);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_Beam_op_Inequality_Beam_Beam_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_Beam_op_Inequality_Beam_Beam_bool.Invoke(null, arg0, arg1);
@@ -542,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_BillboardGui_op_Equality_BillboardGui_BillboardGui_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_BillboardGui_op_Equality_BillboardGui_BillboardGui_bool.Invoke(null, arg0, arg1);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_BillboardGui_op_Inequality_BillboardGui_BillboardGui_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_BillboardGui_op_Inequality_BillboardGui_BillboardGui_bool.Invoke(null, arg0, arg1);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_BodyGyro_op_Equality_BodyGyro_BodyGyro_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_BodyGyro_op_Equality_BodyGyro_BodyGyro_bool.Invoke(null, arg0, arg1);
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_BodyGyro_op_Inequality_BodyGyro_BodyGyro_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_BodyGyro_op_Inequality_BodyGyro_BodyGyro_bool.Invoke(null, arg0, arg1);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 == arg1);
+            bool c = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_Camera_op_Equality_Camera_Camera_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_Camera_op_Equality_Camera_Camera_bool.Invoke(null, arg0, arg1);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool c = (bool)(arg0 != arg1);
+            bool c = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Object_Camera_op_Inequality_Camera_Camera_bool = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker_UnityEngine_Object_Camera_op_Inequality_Camera_Camera_bool.Invoke(null, arg0, arg1);
